@@ -1,0 +1,7 @@
+namespace SQLEngine.SqlServer
+{
+    interface IBinaryExpressionNopBuilder
+    {
+        string Build();
+    }
+}

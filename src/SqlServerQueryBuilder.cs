@@ -1,0 +1,6 @@
+namespace SQLEngine.SqlServer
+{
+    abstract class SqlServerQueryBuilder : AbstractQueryBuilder
+    {
+    }
+}
