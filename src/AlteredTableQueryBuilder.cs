@@ -12,6 +12,7 @@ namespace SQLEngine.SqlServer
 
             alterTableDropColumnQueryBuilder.ColumnName = columnName;
             alterTableDropColumnQueryBuilder.TableName = this.TableName;
+            alterTableDropColumnQueryBuilder.SchemaName = this.SchemaName;
 
             return alterTableDropColumnQueryBuilder;
         }
@@ -22,13 +23,11 @@ namespace SQLEngine.SqlServer
 
             alterTableDropConstraintQueryBuilder.ConstraintName = constraintName;
             alterTableDropConstraintQueryBuilder.TableName = this.TableName;
+            alterTableDropConstraintQueryBuilder.SchemaName = this.SchemaName;
 
             return alterTableDropConstraintQueryBuilder;
         }
 
-        /// <summary>
-        /// Only this step copies SchemaName. The drop and rename builders get the table name alone.
-        /// </summary>
         public AlterTableAlterColumnQueryBuilder AlterColumn(string columnName)
         {
             var alterTableAlterColumnQueryBuilder = AbstractQueryBuilder.GetDefault<AlterTableAlterColumnQueryBuilder>();
@@ -50,6 +49,7 @@ namespace SQLEngine.SqlServer
 
             alterTableRenameColumnQueryBuilder.ColumnName = columnName;
             alterTableRenameColumnQueryBuilder.TableName = this.TableName;
+            alterTableRenameColumnQueryBuilder.SchemaName = this.SchemaName;
             return alterTableRenameColumnQueryBuilder;
         }
 

@@ -17,13 +17,13 @@ namespace SQLEngine.SqlServer.Tests
         [Fact]
         public void DropColumnWritesTheStatement()
         {
-            Assert.Equal("ALTER TABLE Orders DROP COLUMN Notes", Orders(null).DropColumn("Notes").Build());
+            Assert.Equal("ALTER TABLE sales.Orders DROP COLUMN Notes", Orders("sales").DropColumn("Notes").Build());
         }
 
         [Fact]
         public void DropConstraintWritesTheStatement()
         {
-            Assert.Equal("ALTER TABLE Orders DROP CONSTRAINT FK_Orders_Customers", Orders(null).DropConstraint("FK_Orders_Customers").Build());
+            Assert.Equal("ALTER TABLE sales.Orders DROP CONSTRAINT FK_Orders_Customers", Orders("sales").DropConstraint("FK_Orders_Customers").Build());
         }
 
         [Theory]
@@ -37,7 +37,7 @@ namespace SQLEngine.SqlServer.Tests
         [Fact]
         public void RenameColumnWritesSpRename()
         {
-            Assert.Equal("EXEC sp_rename 'Orders.Notes', 'Remarks', 'COLUMN'", Orders(null).RenameColumn("Notes").To("Remarks").Build());
+            Assert.Equal("EXEC sp_rename 'sales.Orders.Notes', 'Remarks', 'COLUMN'", Orders("sales").RenameColumn("Notes").To("Remarks").Build());
         }
     }
 }
