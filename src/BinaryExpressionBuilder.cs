@@ -11,7 +11,7 @@ namespace SQLEngine.SqlServer
         {
             this.Writer.Write("(");
             this.Writer.Write(left);
-            Writer.Write2("+");
+            this.Writer.WriteOperator("+");
             this.Writer.Write(right);
             this.Writer.Write(")");
             return this;
@@ -24,7 +24,7 @@ namespace SQLEngine.SqlServer
         public IBinaryExpressionNopBuilder Negate(string expression)
         {
             this.Writer.Write("(");
-            Writer.Write2("-");
+            this.Writer.WriteOperator("-");
             this.Writer.Write(expression);
             this.Writer.Write(")");
             return this;
@@ -34,7 +34,7 @@ namespace SQLEngine.SqlServer
         {
             this.Writer.Write("(");
             this.Writer.Write(left);
-            Writer.Write2("-");
+            this.Writer.WriteOperator("-");
             this.Writer.Write(right);
             this.Writer.Write(")");
             return this;
@@ -44,7 +44,7 @@ namespace SQLEngine.SqlServer
         {
             this.Writer.Write("(");
             this.Writer.Write(left);
-            Writer.Write2("/");
+            this.Writer.WriteOperator("/");
             this.Writer.Write(right);
             this.Writer.Write(")");
             return this;
@@ -54,7 +54,7 @@ namespace SQLEngine.SqlServer
         {
             this.Writer.Write("(");
             this.Writer.Write(left);
-            Writer.Write2("*");
+            this.Writer.WriteOperator("*");
             this.Writer.Write(right);
             this.Writer.Write(")");
             return this;

@@ -5,7 +5,7 @@ namespace SQLEngine
 {
     class SqlWriter : StringWriter
     {
-        public void Write2(string operatorText)
+        public void WriteOperator(string operatorText)
         {
             this.Write(operatorText);
         }
